@@ -1,0 +1,6 @@
+namespace APInvoice_Dispatcher.Workflows.Framework
+{
+    public class Process : System.Activities.Activity
+    {
+    }
+}

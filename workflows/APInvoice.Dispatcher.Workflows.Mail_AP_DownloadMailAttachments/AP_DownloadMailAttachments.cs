@@ -1,0 +1,6 @@
+namespace APInvoice_Dispatcher.Workflows.Mail
+{
+    public class AP_DownloadMailAttachments : System.Activities.Activity
+    {
+    }
+}

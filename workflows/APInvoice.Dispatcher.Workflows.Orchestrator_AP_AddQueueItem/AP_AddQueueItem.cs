@@ -1,0 +1,6 @@
+namespace APInvoice_Dispatcher.Workflows.Orchestrator
+{
+    public class AP_AddQueueItem : System.Activities.Activity
+    {
+    }
+}

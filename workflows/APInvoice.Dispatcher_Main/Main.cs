@@ -1,0 +1,6 @@
+namespace APInvoice_Dispatcher
+{
+    public class Main : System.Activities.Activity
+    {
+    }
+}
